@@ -83,9 +83,7 @@ public class PlayMakerFSM : MonoBehaviour {
 	}
 
 	public static void BroadcastEvent (string fsmEventName) {
-		foreach (PlayMakerFSM f in FsmList.ToArray()) {
-			f.Fsm.Event(fsmEventName);
-		}
+		BroadcastEvent(new FsmEvent { Name = fsmEventName });
 	}
 }
 
