@@ -30,7 +30,8 @@ public class TweenLabelNum : UITweener {
 	}
 
 	protected override void OnUpdate (float factor, bool isFinished) {
-		value = Mathf.RoundToInt(from * (1f - factor) + to * factor);
+		// In double, so that numbers past a float's 24 bits (16,777,216) land exactly.
+		value = (int)System.Math.Round(from * (1.0 - factor) + to * (double)factor);
 	}
 
 	static public TweenLabelNum Begin (UILabel label, float duration) {

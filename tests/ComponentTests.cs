@@ -72,13 +72,24 @@ public class ComponentTests {
 		Assert.Equal(own, RenderSettings.ambientLight);
 		Object.Destroy(go);
 		Assert.Equal(scene, RenderSettings.ambientLight);
+		// One that never lived leaves the scene's colour alone; one on a child goes with its parent.
+		GameObject unused = new GameObject();
+		unused.SetActive(false);
+		unused.AddComponent<AmbientLight>();
+		Object.Destroy(unused);
+		Assert.Equal(scene, RenderSettings.ambientLight);
+		GameObject room = new GameObject();
+		GameObject lamp = new GameObject();
+		lamp.transform.parent = room.transform;
+		lamp.AddComponent<AmbientLight>().ambientLightColor = own;
+		Object.Destroy(room);
+		Assert.Equal(scene, RenderSettings.ambientLight);
 	}
 
 	[Fact]
 	public void ListenerInputEventFindsItsPartsAndPollsFocus () {
 		GameObject eye = new GameObject("UI Camera");
-		eye.AddComponent<Camera>().cullingMask = 1 << 5;
-		eye.AddComponent<UICamera>();
+		eye.AddComponent<UICamera>().camera.cullingMask = 1 << 5;
 		GameObject window = new GameObject("Window") { layer = 5 };
 		window.AddComponent<ListenerInputEvent>();
 		TweenPosition tween = window.GetComponent<TweenPosition>();
@@ -96,7 +107,6 @@ public class ComponentTests {
 		Assert.Equal(new Vector3(0f, 200f, 0f), window.transform.position);
 		Assert.False(tween.enabled);
 		Object.Destroy(window);
-		Object.Destroy(field);
 		Object.Destroy(eye);
 	}
 }

@@ -97,6 +97,8 @@ public class PlayMakerTests {
 			return table.concat(seen, ' ')"));
 		Assert.Equal("opened", Script.Eval(lua, "playMakerFSM:ChangeState(playMakerFSM.Fsm:GetEvent('open')); return playMakerFSM.ActiveStateName"));
 		Assert.Same(component.Fsm.Variables, Script.Eval(lua, "return playMakerFSM.FsmVariables"));
+		Script.Set(lua, "template", new FsmTemplate { fsm = component.Fsm });
+		Assert.Equal("closed", Script.Eval(lua, "playMakerFSM:SetFsmTemplate(template); return playMakerFSM.ActiveStateName"));
 		Assert.Contains(component, (List<PlayMakerFSM>)Script.Eval(lua, "return PlayMakerFSM.FsmList"));
 		Object.Destroy(host);
 		Assert.DoesNotContain(component, PlayMakerFSM.FsmList);

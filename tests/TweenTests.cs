@@ -50,6 +50,9 @@ public class TweenTests {
 		Assert.Same(label, Script.Eval(lua, "return tween.cachedLabel"));
 		Script.Eval(lua, "tween.format = false; tween.value = 4321");
 		Assert.Equal("4321", label.text);
+		Script.Eval(lua, "TweenLabelNum.Begin(label, 0.1).to = 123456789");
+		Program.RunFrames(0.2f);
+		Assert.Equal("123456789", label.text);
 		Object.Destroy(go);
 	}
 

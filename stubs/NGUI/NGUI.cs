@@ -82,6 +82,7 @@ public class EventDelegate {
 	}
 }
 
+[RequireComponent(typeof(Camera))]
 public class UICamera : MonoBehaviour {
 	static readonly List<UICamera> list = new List<UICamera>();
 

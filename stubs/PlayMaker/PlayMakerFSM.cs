@@ -58,6 +58,10 @@ public class PlayMakerFSM : MonoBehaviour {
 		FsmTemplate = template;
 		fsm = new Fsm(template.fsm, fsm.Variables);
 		fsm.Init(this);
+		// Started already, the component would not start the new FSM itself.
+		if (started) {
+			fsm.Start();
+		}
 	}
 
 	public void ChangeState (FsmEvent fsmEvent) {
