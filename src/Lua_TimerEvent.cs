@@ -17,7 +17,6 @@ public class Lua_TimerEvent : LuaObject
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int Toggle(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			// checkSelf reads the receiver from stack slot 1. The cast throws if it holds another
@@ -25,37 +24,33 @@ public class Lua_TimerEvent : LuaObject
 			TimerEvent timerEvent = (TimerEvent)LuaObject.checkSelf(l);
 			timerEvent.Toggle();
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int get_duration(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TimerEvent timerEvent = (TimerEvent)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
 			LuaObject.pushValue(l, timerEvent.duration);
-			result2 = 2;
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int set_duration(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TimerEvent timerEvent = (TimerEvent)LuaObject.checkSelf(l);
@@ -64,38 +59,33 @@ public class Lua_TimerEvent : LuaObject
 			LuaObject.checkType(l, 2, out duration);
 			timerEvent.duration = duration;
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int get_onFinished(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TimerEvent timerEvent = (TimerEvent)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
-			// The cast to object selects the object overload of pushValue for the list.
-			LuaObject.pushValue(l, (object)timerEvent.onFinished);
-			result2 = 2;
+			LuaObject.pushValue(l, timerEvent.onFinished);
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int set_onFinished(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TimerEvent timerEvent = (TimerEvent)LuaObject.checkSelf(l);
@@ -103,21 +93,20 @@ public class Lua_TimerEvent : LuaObject
 			LuaObject.checkType<List<EventDelegate>>(l, 2, out onFinished);
 			timerEvent.onFinished = onFinished;
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	public static void reg(IntPtr l)
 	{
 		LuaObject.getTypeTable(l, "TimerEvent");
-		LuaObject.addMember(l, new LuaCSFunction(Lua_TimerEvent.Toggle));
-		LuaObject.addMember(l, "duration", new LuaCSFunction(Lua_TimerEvent.get_duration), new LuaCSFunction(Lua_TimerEvent.set_duration), true);
-		LuaObject.addMember(l, "onFinished", new LuaCSFunction(Lua_TimerEvent.get_onFinished), new LuaCSFunction(Lua_TimerEvent.set_onFinished), true);
+		LuaObject.addMember(l, Toggle);
+		LuaObject.addMember(l, "duration", get_duration, set_duration, true);
+		LuaObject.addMember(l, "onFinished", get_onFinished, set_onFinished, true);
 		// No constructor is passed, so Lua cannot create a TimerEvent itself. MonoBehaviour is
 		// given as the parent type.
 		LuaObject.createTypeMetatable(l, null, typeof(TimerEvent), typeof(UnityEngine.MonoBehaviour));

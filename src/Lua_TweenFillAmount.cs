@@ -16,56 +16,50 @@ public class Lua_TweenFillAmount : LuaObject
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int constructor(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			// This backs the Lua constructor and returns 2 values: the flag and the new tween.
 			TweenFillAmount o = new TweenFillAmount();
 			LuaObject.pushValue(l, true);
 			LuaObject.pushValue(l, o);
-			result2 = 2;
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int SetStartToCurrentValue(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
 			tweenFillAmount.SetStartToCurrentValue();
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int SetEndToCurrentValue(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
 			tweenFillAmount.SetEndToCurrentValue();
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	/// <summary>
@@ -75,7 +69,6 @@ public class Lua_TweenFillAmount : LuaObject
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int Begin_s(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			UIBasicSprite uibasicSprite;
@@ -88,37 +81,33 @@ public class Lua_TweenFillAmount : LuaObject
 			TweenFillAmount o = TweenFillAmount.Begin(uibasicSprite, from, to);
 			LuaObject.pushValue(l, true);
 			LuaObject.pushValue(l, o);
-			result2 = 2;
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int get_from(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
 			LuaObject.pushValue(l, tweenFillAmount.from);
-			result2 = 2;
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int set_from(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
@@ -127,37 +116,33 @@ public class Lua_TweenFillAmount : LuaObject
 			LuaObject.checkType(l, 2, out from);
 			tweenFillAmount.from = from;
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int get_to(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
 			LuaObject.pushValue(l, tweenFillAmount.to);
-			result2 = 2;
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int set_to(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
@@ -165,56 +150,50 @@ public class Lua_TweenFillAmount : LuaObject
 			LuaObject.checkType(l, 2, out to);
 			tweenFillAmount.to = to;
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int get_cachedSprite(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			// Only a getter exists for cachedSprite, so it stays read-only from Lua.
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
 			LuaObject.pushValue(l, tweenFillAmount.cachedSprite);
-			result2 = 2;
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int get_value(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
 			LuaObject.pushValue(l, tweenFillAmount.value);
-			result2 = 2;
+			return 2;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	public static int set_value(IntPtr l)
 	{
-		int result2;
 		try
 		{
 			TweenFillAmount tweenFillAmount = (TweenFillAmount)LuaObject.checkSelf(l);
@@ -222,13 +201,12 @@ public class Lua_TweenFillAmount : LuaObject
 			LuaObject.checkType(l, 2, out value);
 			tweenFillAmount.value = value;
 			LuaObject.pushValue(l, true);
-			result2 = 1;
+			return 1;
 		}
 		catch (Exception ex)
 		{
-			result2 = LuaObject.error(l, ex);
+			return LuaObject.error(l, ex);
 		}
-		return result2;
 	}
 
 	public static void reg(IntPtr l)
@@ -236,17 +214,17 @@ public class Lua_TweenFillAmount : LuaObject
 		LuaObject.getTypeTable(l, "TweenFillAmount");
 		// Lua names come from the C# method names of these callbacks, so renaming one changes the
 		// name scripts call.
-		LuaObject.addMember(l, new LuaCSFunction(Lua_TweenFillAmount.SetStartToCurrentValue));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_TweenFillAmount.SetEndToCurrentValue));
+		LuaObject.addMember(l, SetStartToCurrentValue);
+		LuaObject.addMember(l, SetEndToCurrentValue);
 		// The _s suffix is removed and the function is placed on the static side as Begin.
-		LuaObject.addMember(l, new LuaCSFunction(Lua_TweenFillAmount.Begin_s));
-		LuaObject.addMember(l, "from", new LuaCSFunction(Lua_TweenFillAmount.get_from), new LuaCSFunction(Lua_TweenFillAmount.set_from), true);
-		LuaObject.addMember(l, "to", new LuaCSFunction(Lua_TweenFillAmount.get_to), new LuaCSFunction(Lua_TweenFillAmount.set_to), true);
+		LuaObject.addMember(l, Begin_s);
+		LuaObject.addMember(l, "from", get_from, set_from, true);
+		LuaObject.addMember(l, "to", get_to, set_to, true);
 		// Registering null as the setter keeps cachedSprite read-only for Lua.
-		LuaObject.addMember(l, "cachedSprite", new LuaCSFunction(Lua_TweenFillAmount.get_cachedSprite), null, true);
-		LuaObject.addMember(l, "value", new LuaCSFunction(Lua_TweenFillAmount.get_value), new LuaCSFunction(Lua_TweenFillAmount.set_value), true);
+		LuaObject.addMember(l, "cachedSprite", get_cachedSprite, null, true);
+		LuaObject.addMember(l, "value", get_value, set_value, true);
 		// UITweener is the parent type, so its members are found through its own binding. The
 		// constructor allows Lua to create instances.
-		LuaObject.createTypeMetatable(l, new LuaCSFunction(Lua_TweenFillAmount.constructor), typeof(TweenFillAmount), typeof(UITweener));
+		LuaObject.createTypeMetatable(l, constructor, typeof(TweenFillAmount), typeof(UITweener));
 	}
 }
